@@ -57,8 +57,7 @@ namespace Torteno.JalveRen.Ec2Console
         private System.AsyncCallback DescribeAvailabilityZonesAsyncCallback;
 
         /// <summary>
-        /// Every call goes to this fixed HTTPS endpoint. There is no constructor that takes another
-        /// address.
+        /// Every call goes to this HTTPS endpoint unless Destination is set to another address.
         /// </summary>
         public AmazonEC2() : 
                 base(new System.Uri("https://ec2.amazonaws.com/"))

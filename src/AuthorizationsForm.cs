@@ -45,6 +45,10 @@ namespace Torteno.JalveRen.Ec2Console
 		/// commit and reload again.
 		/// </summary>
 		private bool suppressRowEventHandler = false;
+		/// <summary>
+		/// Set when the last commit failed a check and left the selection on its row.
+		/// </summary>
+		private bool commitRejected = false;
 
 		public AuthorizationsForm(DescribeSecurityGroupsResponseType securityGroups)
 		{
@@ -106,6 +110,8 @@ namespace Torteno.JalveRen.Ec2Console
 				return;
 			}
 
+			this.commitRejected = false;
+
 			if (this.previouslySelectedRow != -1)
 			{
 				if (this.protocolDropdown.SelectedIndex == -1)
@@ -118,6 +124,7 @@ namespace Torteno.JalveRen.Ec2Console
 					MessageBox.Show("Please select a protocol.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
 					this.suppressRowEventHandler = false;
+					this.commitRejected = true;
 					return;
 				}
 
@@ -143,6 +150,7 @@ namespace Torteno.JalveRen.Ec2Console
 						);
 
 						this.suppressRowEventHandler = false;
+						this.commitRejected = true;
 						return;
 					}
 				}
@@ -162,6 +170,7 @@ namespace Torteno.JalveRen.Ec2Console
 					);
 
 					this.suppressRowEventHandler = false;
+					this.commitRejected = true;
 					return;
 				}
 
@@ -414,9 +423,14 @@ namespace Torteno.JalveRen.Ec2Console
 
 		private void okButton_Click(object sender, EventArgs e)
 		{
-			// Commits pending edits before returning; a failed check shows its message but the
-			// dialog still closes with OK.
+			// Commits pending edits before returning; a failed check shows its message and the
+			// dialog stays open on that row.
 			this.authorizationsDataGrid_SelectionChanged(null, null);
+
+			if (this.commitRejected == true)
+			{
+				return;
+			}
 
 			this.DialogResult = DialogResult.OK;
 			this.Close();

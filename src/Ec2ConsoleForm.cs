@@ -24,7 +24,7 @@ namespace Torteno.JalveRen.Ec2Console {
 
         private class AmazonX509Assertion : MutualCertificate10Assertion {
 
-            private static string awsCertificate = Settings.Default.awsCertificate;
+            private static string awsCertificate { get { return Settings.Default.awsCertificate; } }
 
             public AmazonX509Assertion() {
                 // The client and service tokens are both looked up by the same subject name in the
@@ -122,6 +122,7 @@ namespace Torteno.JalveRen.Ec2Console {
 
         public Ec2ConsoleForm() {
             // initialize the client using the cert
+            ec2Service.Destination = new Uri(Settings.Default.ec2ServiceUrl);
             ec2Service.SetPolicy(new AmazonX509Assertion().Policy());
 
             // initialize refresh callbacks
@@ -807,7 +808,8 @@ namespace Torteno.JalveRen.Ec2Console {
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e) {
-            
+            AssemblyName program = Assembly.GetExecutingAssembly().GetName();
+            MessageBox.Show(program.Name + " " + program.Version, "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void refreshButton_Click(object sender, EventArgs e) {
@@ -1053,7 +1055,9 @@ namespace Torteno.JalveRen.Ec2Console {
 
             AuthorizationsForm authorizations = new AuthorizationsForm(response);
             if (authorizations.ShowDialog() == DialogResult.OK) {
-                // remove all authorizations from security groups
+                // remove all authorizations from security groups, as they hold them now: the
+                // dialog has edited the rules of the first response
+                response = ec2Service.DescribeSecurityGroups(request);
                 RevokeSecurityGroupIngressType revokeRequest;
                 foreach (SecurityGroupItemType group in response.securityGroupInfo) {
                     revokeRequest = new RevokeSecurityGroupIngressType();
