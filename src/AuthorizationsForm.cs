@@ -235,7 +235,8 @@ namespace Torteno.JalveRen.Ec2Console
 
 			IpPermissionType permission = this.authorizations[this.authorizationsDataGrid.SelectedRows[0].Index];
 
-			this.protocolDropdown.Text = String.IsNullOrEmpty(permission.ipProtocol) ? "" : permission.ipProtocol.ToUpper();
+			// Selected by index: under Mono, setting the text to "" keeps the old selection.
+			this.protocolDropdown.SelectedIndex = this.protocolDropdown.Items.IndexOf(String.IsNullOrEmpty(permission.ipProtocol) ? "" : permission.ipProtocol.ToUpper());
 
 			if (permission.ipProtocol != null && permission.ipProtocol.ToUpper() == "ICMP")
 			{

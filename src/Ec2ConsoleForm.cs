@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -114,7 +115,8 @@ namespace Torteno.JalveRen.Ec2Console {
         private DescribeKeyPairsResponseType currentKeypairs;
         private DescribeSecurityGroupsResponseType currentGroups;
 
-        private Dictionary<string, bool> loadingIndicators = new Dictionary<string, bool>();
+        // The four tab workers set their flags at once, from threads of their own.
+        private ConcurrentDictionary<string, bool> loadingIndicators = new ConcurrentDictionary<string, bool>();
         private Dictionary<string, MethodInvoker> refreshCallbacks = new Dictionary<string, MethodInvoker>();
         private Dictionary<string, TableLayoutPanel> tabGrids = new Dictionary<string, TableLayoutPanel>();
         private Dictionary<string, string> tabSelectedItems = new Dictionary<string, string>();

@@ -24,6 +24,8 @@ namespace Microsoft.Web.Services3.Security
         private const string X509TokenType = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-x509-token-profile-1.0#X509v3";
         private const string Base64Encoding = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-soap-message-security-1.0#Base64Binary";
 
+        // Mono's certificate store and key files are not safe to read from several threads at once.
+        private static readonly object storeLock = new object();
         private readonly X509TokenProvider tokenProvider;
         private readonly SignatureOptions options;
 
@@ -34,6 +36,13 @@ namespace Microsoft.Web.Services3.Security
         }
 
         public override SoapFilterResult ProcessMessage(SoapEnvelope envelope)
+        {
+            lock (storeLock)
+                Sign(envelope);
+            return SoapFilterResult.Continue;
+        }
+
+        private void Sign(SoapEnvelope envelope)
         {
             X509Certificate2 certificate = tokenProvider.GetToken().Certificate;
 
@@ -75,7 +84,6 @@ namespace Microsoft.Web.Services3.Security
 
             signature.ComputeSignature();
             security.AppendChild(envelope.ImportNode(signature.GetXml(), true));
-            return SoapFilterResult.Continue;
         }
 
         private static XmlElement AddElement(XmlElement parent, string prefix, string name, string ns, string text)
