@@ -417,7 +417,9 @@ namespace Torteno.JalveRen.Ec2Console
 			this.authorizations[this.authorizations.Count - 1].fromPort = -1;
 			this.authorizationMappings.Add(this.authorizations[this.authorizations.Count - 1], new List<string>());
 
+			this.suppressRowEventHandler = true;
 			this.authorizationsDataGrid.Rows.Add();
+			this.suppressRowEventHandler = false;
 			this.authorizationsDataGrid.SelectedRows[0].Selected = false;
 			this.authorizationsDataGrid.Rows[this.authorizationsDataGrid.Rows.Count - 1].Selected = true;
 		}

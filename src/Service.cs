@@ -50,6 +50,9 @@ namespace Torteno.JalveRen.Ec2Console
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			// Disposing clears the grid's selection, which under Mono raises SelectionChanged:
+			// nothing is committed or checked once the dialog has closed.
+			this.suppressRowEventHandler = true;
 			if (disposing && (this.components != null))
 			{
 				this.components.Dispose();

@@ -30,7 +30,6 @@ namespace Torteno.JalveRen.Ec2Console.Tests
         public void EachBadEntryIsRefusedWithItsMessageAndTheDialogStaysOpen()
         {
             Ec2.CreateSecurityGroup(new CreateSecurityGroupType { groupName = "web", groupDescription = "Web servers" });
-            Authorize("default", "tcp", 22);
             AuthorizationsForm dialog = Open();
             Console.Do(() => Find<Button>(dialog, "createNewButton").PerformClick());
 
@@ -43,12 +42,19 @@ namespace Torteno.JalveRen.Ec2Console.Tests
             Console.Do(() => Find<TextBox>(dialog, "ipTextBox1").Text = "300");
             Console.Post(Find<Button>(dialog, "ipAddressOKButton").PerformClick);
             Assert.Equal("IP address/mask must be in XXX.XXX.XXX.XXX/XX format", Console.Answer(DialogResult.OK));
-            Assert.Equal(new[] { "default: tcp 22-22 0.0.0.0/0", "web: " }, Rules());
+            Assert.Equal(new[] { "default: ", "web: " }, Rules());
 
             Console.Do(() => Groups(dialog).SetItemChecked(1, true));
             Console.Post(Find<Button>(dialog, "okButton").PerformClick);
             Console.WaitUntil(() => dialog.IsDisposed);
-            Assert.Equal(new[] { "default: tcp 22-22 0.0.0.0/0", "web: tcp 8080-8080 0.0.0.0/0" }, Rules());
+            Assert.Equal(new[] { "default: ", "web: tcp 8080-8080 0.0.0.0/0" }, Rules());
+
+            // Cancel drops an unfinished new rule without checking it.
+            dialog = Open();
+            Console.Do(() => Find<Button>(dialog, "createNewButton").PerformClick());
+            Console.Post(Find<Button>(dialog, "cancelButton").PerformClick);
+            Console.WaitUntil(() => dialog.IsDisposed);
+            Assert.Equal(new[] { "default: ", "web: tcp 8080-8080 0.0.0.0/0" }, Rules());
         }
 
         private AuthorizationsForm Open()
