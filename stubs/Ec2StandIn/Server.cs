@@ -30,7 +30,7 @@ namespace Ec2StandIn
         private readonly object state = new object();
         private readonly List<Image> images;
         private readonly List<Reservation> reservations = new List<Reservation>();
-        private readonly SortedDictionary<string, string[]> keyPairs = new SortedDictionary<string, string[]>();
+        private readonly SortedDictionary<string, string> keyPairs = new SortedDictionary<string, string>();
         private readonly SortedDictionary<string, Group> groups = new SortedDictionary<string, Group>();
         private int lastId = 0x1000;
 
@@ -141,7 +141,7 @@ namespace Ec2StandIn
                 case "DescribeInstances": answer.Add(new XElement(ec2 + "reservationSet", reservations.Select(r => ReservationItem(r)))); break;
                 case "TerminateInstances": answer.Add(TerminateInstances(request)); break;
                 case "CreateKeyPair": answer.Add(CreateKeyPair(Text(request, "keyName"))); break;
-                case "DescribeKeyPairs": answer.Add(new XElement(ec2 + "keySet", keyPairs.Select(k => Item("keyName", k.Key, "keyFingerprint", k.Value[0])))); break;
+                case "DescribeKeyPairs": answer.Add(new XElement(ec2 + "keySet", keyPairs.Select(k => Item("keyName", k.Key, "keyFingerprint", k.Value)))); break;
                 case "DeleteKeyPair": FindKeyPair(Text(request, "keyName")); keyPairs.Remove(Text(request, "keyName")); answer.Add(Return()); break;
                 case "CreateSecurityGroup": answer.Add(CreateSecurityGroup(request)); break;
                 case "DeleteSecurityGroup": answer.Add(DeleteSecurityGroup(Text(request, "groupName"))); break;
@@ -221,7 +221,7 @@ namespace Ec2StandIn
             }
             string fingerprint = String.Join(":", SHA1.Create().ComputeHash(der).Select(b => b.ToString("x2")));
             string material = "-----BEGIN RSA PRIVATE KEY-----\n" + Regex.Replace(Convert.ToBase64String(der), ".{1,64}", "$0\n") + "-----END RSA PRIVATE KEY-----\n";
-            keyPairs[name] = new[] { fingerprint, material };
+            keyPairs[name] = fingerprint;
             return new[] { new XElement(ec2 + "keyName", name), new XElement(ec2 + "keyFingerprint", fingerprint), new XElement(ec2 + "keyMaterial", material) };
         }
 
@@ -335,12 +335,10 @@ namespace Ec2StandIn
             return prefix + (++lastId).ToString("x8");
         }
 
-        private string[] FindKeyPair(string name)
+        private void FindKeyPair(string name)
         {
-            string[] keyPair;
-            if (name == null || !keyPairs.TryGetValue(name, out keyPair))
+            if (name == null || !keyPairs.ContainsKey(name))
                 throw new Fault("InvalidKeyPair.NotFound", "The key pair '" + name + "' does not exist.");
-            return keyPair;
         }
 
         private Group FindGroup(string name)
