@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Text;
 using System.Windows.Forms;
@@ -128,13 +129,14 @@ namespace Torteno.JalveRen.Ec2Console
 					return;
 				}
 
-				// ICMP needs no ports; other protocols need a digits-only start port and, when
-				// given, a digits-only end port.
+				// ICMP needs no ports; other protocols need a start port and, when given, an end
+				// port, each in digits only and from 0 to 65535.
 				if (this.protocolDropdown.Text != "ICMP")
 				{
+					ushort port;
 					if (
-						Regex.IsMatch(this.startPortTextBox.Text, @"^\d+$") == false ||
-						(this.endPortTextBox.Text != "" && Regex.IsMatch(this.endPortTextBox.Text, @"^\d+$") == false)
+						UInt16.TryParse(this.startPortTextBox.Text, NumberStyles.None, null, out port) == false ||
+						(this.endPortTextBox.Text != "" && UInt16.TryParse(this.endPortTextBox.Text, NumberStyles.None, null, out port) == false)
 					)
 					{
 						this.suppressRowEventHandler = true;
@@ -168,6 +170,34 @@ namespace Torteno.JalveRen.Ec2Console
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Hand
 					);
+
+					this.suppressRowEventHandler = false;
+					this.commitRejected = true;
+					return;
+				}
+
+				// A rule has one row, with all its groups: an edit that makes this rule equal to
+				// another row's rule is refused.
+				IpPermissionType edited = new IpPermissionType();
+				edited.ipProtocol = this.protocolDropdown.Text.ToLower();
+				edited.fromPort = this.startPortTextBox.Text == "" ? -1 : Convert.ToInt32(this.startPortTextBox.Text);
+				edited.toPort = this.endPortTextBox.Text == "" ? edited.fromPort : Convert.ToInt32(this.endPortTextBox.Text);
+				edited.ipRanges = new IpRangeItemType[this.ipRangesListBox.Items.Count];
+				for (int i = 0; i < edited.ipRanges.Length; i++)
+				{
+					edited.ipRanges[i] = new IpRangeItemType();
+					edited.ipRanges[i].cidrIp = (string)this.ipRangesListBox.Items[i];
+				}
+
+				int sameRuleRow = this.authorizations.IndexOf(edited);
+				if (sameRuleRow != -1 && sameRuleRow != previouslySelectedRow)
+				{
+					this.suppressRowEventHandler = true;
+
+					this.authorizationsDataGrid.SelectedRows[0].Selected = false;
+					this.authorizationsDataGrid.Rows[previouslySelectedRow].Selected = true;
+
+					MessageBox.Show("This rule is already in the list.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
 					this.suppressRowEventHandler = false;
 					this.commitRejected = true;
@@ -408,8 +438,14 @@ namespace Torteno.JalveRen.Ec2Console
 
 		private void createNewButton_Click(object sender, EventArgs e)
 		{
-			// Commits the current row first so a new row does not shift it away unsaved.
+			// Commits the current row first so a new row does not shift it away unsaved; a failed
+			// check adds no new row.
 			this.authorizationsDataGrid_SelectionChanged(null, null);
+
+			if (this.commitRejected == true)
+			{
+				return;
+			}
 
 			this.authorizations.Add(new IpPermissionType());
 			// A new rule starts with no ports; it has no protocol, so leaving it unedited fails

@@ -198,20 +198,26 @@ namespace Torteno.JalveRen.Ec2Console {
             this.Invoke(new EventHandler(ec2Tabs_SelectedIndexChanged), new object[] { null, new EventArgs() });
             this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
                 new object[] { noRunningInstancesLabel, false });
-            currentInstances = ec2Service.DescribeInstances(instancesRequest);
+            try {
+                currentInstances = ec2Service.DescribeInstances(instancesRequest);
 
-            foreach (ReservationInfoType reservation in currentInstances.reservationSet) {
-                foreach (RunningInstancesItemType instance in reservation.instancesSet) {
-                    // Terminated instances are left out of the list. Only the rows shown here
-                    // count toward the empty label.
-                    if (instance.instanceState.name != "terminated") {
-                        this.Invoke(new AddInstanceCallback(AddInstance), new object[] { instance });
+                foreach (ReservationInfoType reservation in currentInstances.reservationSet) {
+                    foreach (RunningInstancesItemType instance in reservation.instancesSet) {
+                        // Terminated instances are left out of the list. Only the rows shown here
+                        // count toward the empty label.
+                        if (instance.instanceState.name != "terminated") {
+                            this.Invoke(new AddInstanceCallback(AddInstance), new object[] { instance });
+                        }
                     }
                 }
-            }
 
-            this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
-                new object[] { noRunningInstancesLabel, runningInstancesPanel.Controls.Count == 0 });
+                this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
+                    new object[] { noRunningInstancesLabel, runningInstancesPanel.Controls.Count == 0 });
+            }
+            catch (Exception ex) {
+                // A failed request ends the load with its message instead of ending the program.
+                this.Invoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
+            }
             loadingIndicators["runningInstancesTab"] = false;
             this.Invoke(new EventHandler(ec2Tabs_SelectedIndexChanged), new object[] { null, new EventArgs() });
         }
@@ -300,15 +306,21 @@ namespace Torteno.JalveRen.Ec2Console {
             this.Invoke(new EventHandler(ec2Tabs_SelectedIndexChanged), new object[] { null, new EventArgs() });
             this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
                 new object[] { noImagesLabel, false });
-            currentImages = ec2Service.DescribeImages(imagesRequest);
+            try {
+                currentImages = ec2Service.DescribeImages(imagesRequest);
 
-            foreach (DescribeImagesResponseItemType image in currentImages.imagesSet) {
-                this.Invoke(new AddImageCallback(AddImage), new object[] { image, imagesPanel });
+                foreach (DescribeImagesResponseItemType image in currentImages.imagesSet) {
+                    this.Invoke(new AddImageCallback(AddImage), new object[] { image, imagesPanel });
+                }
+
+                // The "none found" label is shown only when no rows were added.
+                this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
+                    new object[] { noImagesLabel, imagesPanel.Controls.Count == 0 });
             }
-
-            // The "none found" label is shown only when no rows were added.
-            this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
-                new object[] { noImagesLabel, imagesPanel.Controls.Count == 0 });
+            catch (Exception ex) {
+                // A failed request ends the load with its message instead of ending the program.
+                this.Invoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
+            }
             // Clearing the flag and calling the tab handler again shows the grid, if it has rows,
             // and hides the loading label.
             loadingIndicators["imagesTab"] = false;
@@ -323,14 +335,20 @@ namespace Torteno.JalveRen.Ec2Console {
             this.Invoke(new EventHandler(ec2Tabs_SelectedIndexChanged), new object[] { null, new EventArgs() });
             this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
                 new object[] { noKeypairsLabel, false });
-            currentKeypairs = ec2Service.DescribeKeyPairs(keypairsRequest);
+            try {
+                currentKeypairs = ec2Service.DescribeKeyPairs(keypairsRequest);
 
-            foreach (DescribeKeyPairsResponseItemType keypair in currentKeypairs.keySet) {
-                this.Invoke(new AddKeypairCallback(AddKeypair), new object[] { keypair });
+                foreach (DescribeKeyPairsResponseItemType keypair in currentKeypairs.keySet) {
+                    this.Invoke(new AddKeypairCallback(AddKeypair), new object[] { keypair });
+                }
+
+                this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
+                    new object[] { noKeypairsLabel, keypairsPanel.Controls.Count == 0 });
             }
-
-            this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
-                new object[] { noKeypairsLabel, keypairsPanel.Controls.Count == 0 });
+            catch (Exception ex) {
+                // A failed request ends the load with its message instead of ending the program.
+                this.Invoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
+            }
             loadingIndicators["keypairsTab"] = false;
             this.Invoke(new EventHandler(ec2Tabs_SelectedIndexChanged), new object[] { null, new EventArgs() });
         }
@@ -343,14 +361,20 @@ namespace Torteno.JalveRen.Ec2Console {
             this.Invoke(new EventHandler(ec2Tabs_SelectedIndexChanged), new object[] { null, new EventArgs() });
             this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
                 new object[] { noGroupsLabel, false });
-            currentGroups = ec2Service.DescribeSecurityGroups(groupsRequest);
+            try {
+                currentGroups = ec2Service.DescribeSecurityGroups(groupsRequest);
 
-            foreach (SecurityGroupItemType group in currentGroups.securityGroupInfo) {
-                this.Invoke(new AddGroupCallback(AddGroup), new object[] { group });
+                foreach (SecurityGroupItemType group in currentGroups.securityGroupInfo) {
+                    this.Invoke(new AddGroupCallback(AddGroup), new object[] { group });
+                }
+
+                this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
+                    new object[] { noGroupsLabel, groupsPanel.Controls.Count == 0 });
             }
-
-            this.Invoke(new SetControlVisibilityCallback(SetControlVisibility),
-                new object[] { noGroupsLabel, groupsPanel.Controls.Count == 0 });
+            catch (Exception ex) {
+                // A failed request ends the load with its message instead of ending the program.
+                this.Invoke(new MethodInvoker(delegate { MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error); }));
+            }
             loadingIndicators["groupsTab"] = false;
             this.Invoke(new EventHandler(ec2Tabs_SelectedIndexChanged), new object[] { null, new EventArgs() });
         }
@@ -440,9 +464,8 @@ namespace Torteno.JalveRen.Ec2Console {
             containerPanel.Click += new EventHandler(dataGridItem_Click);
 
             this.groupsPanel.Controls.Add(containerPanel);
-            // Each item is placed at row index RowCount after RowCount has already been
-            // incremented.
-            this.groupsPanel.SetRow(containerPanel, this.groupsPanel.RowCount);
+            // Each item takes the last row, the one made ready for it above.
+            this.groupsPanel.SetRow(containerPanel, this.groupsPanel.RowCount - 1);
 
             // add the group to the dropdown
             this.groupDropdown.Items.Add(group.groupName);
@@ -505,7 +528,7 @@ namespace Torteno.JalveRen.Ec2Console {
             containerPanel.Click += new EventHandler(dataGridItem_Click);
 
             this.keypairsPanel.Controls.Add(containerPanel);
-            this.keypairsPanel.SetRow(containerPanel, this.keypairsPanel.RowCount);
+            this.keypairsPanel.SetRow(containerPanel, this.keypairsPanel.RowCount - 1);
 
             // add the keypair to the dropdown
             this.keypairDropdown.Items.Add(keypair.keyName);
@@ -611,7 +634,7 @@ namespace Torteno.JalveRen.Ec2Console {
             containerPanel.Click += new EventHandler(dataGridItem_Click);
 
             resultPanel.Controls.Add(containerPanel);
-            resultPanel.SetRow(containerPanel, resultPanel.RowCount);
+            resultPanel.SetRow(containerPanel, resultPanel.RowCount - 1);
         }
 
         private void AddInstance(RunningInstancesItemType instance) {
@@ -707,7 +730,7 @@ namespace Torteno.JalveRen.Ec2Console {
             containerPanel.Click += new EventHandler(dataGridItem_Click);
 
             runningInstancesPanel.Controls.Add(containerPanel);
-            runningInstancesPanel.SetRow(containerPanel, runningInstancesPanel.RowCount);
+            runningInstancesPanel.SetRow(containerPanel, runningInstancesPanel.RowCount - 1);
         }
 
         private void ImagesTabSetToolbar() {
@@ -838,13 +861,24 @@ namespace Torteno.JalveRen.Ec2Console {
 
             // The same count is sent as both the minimum and the maximum. When the box shows the
             // placeholder, the count defaults to 1.
+            int count;
+            if (instanceCountTextBox.Text != "Instance count" && !Int32.TryParse(instanceCountTextBox.Text, out count)) {
+                MessageBox.Show("Please enter a valid instance count.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
             request.minCount =
                 (instanceCountTextBox.Text != "Instance count" ?
                 Convert.ToInt32(instanceCountTextBox.Text) : 1);
             request.maxCount =
                 (instanceCountTextBox.Text != "Instance count" ?
                 Convert.ToInt32(instanceCountTextBox.Text) : 1);
-            ec2Service.RunInstances(request);
+            try {
+                ec2Service.RunInstances(request);
+            }
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -877,7 +911,13 @@ namespace Torteno.JalveRen.Ec2Console {
             TerminateInstancesType request = new TerminateInstancesType();
             request.instancesSet = new TerminateInstancesItemType[] { new TerminateInstancesItemType() };
             request.instancesSet[0].instanceId = tabSelectedItems["runningInstancesTab"];
-            ec2Service.TerminateInstances(request);
+            try {
+                ec2Service.TerminateInstances(request);
+            }
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // This refreshes whichever tab is selected, which is the running instances tab when
             // this action is enabled.
@@ -992,7 +1032,13 @@ namespace Torteno.JalveRen.Ec2Console {
                 // delete the keypair
                 DeleteKeyPairType request = new DeleteKeyPairType();
                 request.keyName = tabSelectedItems["keypairsTab"];
-                ec2Service.DeleteKeyPair(request);
+                try {
+                    ec2Service.DeleteKeyPair(request);
+                }
+                catch (Exception ex) {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 // delete key file
                 if (File.Exists(Settings.Default.keypairsDirectory + "\\" + tabSelectedItems["keypairsTab"])) {
@@ -1020,7 +1066,13 @@ namespace Torteno.JalveRen.Ec2Console {
                 // delete the group
                 DeleteSecurityGroupType request = new DeleteSecurityGroupType();
                 request.groupName = tabSelectedItems["groupsTab"];
-                ec2Service.DeleteSecurityGroup(request);
+                try {
+                    ec2Service.DeleteSecurityGroup(request);
+                }
+                catch (Exception ex) {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
 
                 // refresh the list
                 refreshButton_Click(null, null);
@@ -1033,12 +1085,17 @@ namespace Torteno.JalveRen.Ec2Console {
             if (createKeypair.ShowDialog() == DialogResult.OK) {
                 CreateKeyPairType request = new CreateKeyPairType();
                 request.keyName = createKeypair.KeypairName;
-                CreateKeyPairResponseType response = ec2Service.CreateKeyPair(request);
+                try {
+                    CreateKeyPairResponseType response = ec2Service.CreateKeyPair(request);
 
-                // save the key file
-                StreamWriter keyFile = File.CreateText(Settings.Default.keypairsDirectory + "\\" + request.keyName);
-                keyFile.Write(response.keyMaterial);
-                keyFile.Close();
+                    // save the key file
+                    StreamWriter keyFile = File.CreateText(Settings.Default.keypairsDirectory + "\\" + request.keyName);
+                    keyFile.Write(response.keyMaterial);
+                    keyFile.Close();
+                }
+                catch (Exception ex) {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
                 // refresh the keypair list
                 GetKeypairs();
@@ -1053,33 +1110,45 @@ namespace Torteno.JalveRen.Ec2Console {
 
         private void authorizationsToolStripMenuItem_Click(object sender, EventArgs e) {
             DescribeSecurityGroupsType request = new DescribeSecurityGroupsType();
-            DescribeSecurityGroupsResponseType response = ec2Service.DescribeSecurityGroups(request);
+            DescribeSecurityGroupsResponseType response;
+            try {
+                response = ec2Service.DescribeSecurityGroups(request);
+            }
+            catch (Exception ex) {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             AuthorizationsForm authorizations = new AuthorizationsForm(response);
             if (authorizations.ShowDialog() == DialogResult.OK) {
-                // remove all authorizations from security groups, as they hold them now: the
-                // dialog has edited the rules of the first response
-                response = ec2Service.DescribeSecurityGroups(request);
-                RevokeSecurityGroupIngressType revokeRequest;
-                foreach (SecurityGroupItemType group in response.securityGroupInfo) {
-                    revokeRequest = new RevokeSecurityGroupIngressType();
-                    revokeRequest.groupName = group.groupName;
-                    revokeRequest.ipPermissions = new IpPermissionType[group.ipPermissions.Length];
-                    Array.Copy(group.ipPermissions, revokeRequest.ipPermissions, revokeRequest.ipPermissions.Length);
-                    ec2Service.RevokeSecurityGroupIngress(revokeRequest);
-                }
-
-                // add new authorizations to security groups
-                AuthorizeSecurityGroupIngressType authorizeRequest;
-                foreach (IpPermissionType permission in authorizations.Authorizations) {
-                    // Each permission is authorized once per group it is mapped to, one request
-                    // per pair.
-                    foreach (string groupName in authorizations.AuthorizationMappings[permission]) {
-                        authorizeRequest = new AuthorizeSecurityGroupIngressType();
-                        authorizeRequest.groupName = groupName;
-                        authorizeRequest.ipPermissions = new IpPermissionType[] { permission };
-                        ec2Service.AuthorizeSecurityGroupIngress(authorizeRequest);
+                try {
+                    // remove all authorizations from security groups, as they hold them now: the
+                    // dialog has edited the rules of the first response
+                    response = ec2Service.DescribeSecurityGroups(request);
+                    RevokeSecurityGroupIngressType revokeRequest;
+                    foreach (SecurityGroupItemType group in response.securityGroupInfo) {
+                        revokeRequest = new RevokeSecurityGroupIngressType();
+                        revokeRequest.groupName = group.groupName;
+                        revokeRequest.ipPermissions = new IpPermissionType[group.ipPermissions.Length];
+                        Array.Copy(group.ipPermissions, revokeRequest.ipPermissions, revokeRequest.ipPermissions.Length);
+                        ec2Service.RevokeSecurityGroupIngress(revokeRequest);
                     }
+
+                    // add new authorizations to security groups
+                    AuthorizeSecurityGroupIngressType authorizeRequest;
+                    foreach (IpPermissionType permission in authorizations.Authorizations) {
+                        // Each permission is authorized once per group it is mapped to, one request
+                        // per pair.
+                        foreach (string groupName in authorizations.AuthorizationMappings[permission]) {
+                            authorizeRequest = new AuthorizeSecurityGroupIngressType();
+                            authorizeRequest.groupName = groupName;
+                            authorizeRequest.ipPermissions = new IpPermissionType[] { permission };
+                            ec2Service.AuthorizeSecurityGroupIngress(authorizeRequest);
+                        }
+                    }
+                }
+                catch (Exception ex) {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
 
@@ -1094,7 +1163,12 @@ namespace Torteno.JalveRen.Ec2Console {
                 CreateSecurityGroupType request = new CreateSecurityGroupType();
                 request.groupName = createGroup.GroupName;
                 request.groupDescription = createGroup.GroupDescription;
-                ec2Service.CreateSecurityGroup(request);
+                try {
+                    ec2Service.CreateSecurityGroup(request);
+                }
+                catch (Exception ex) {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
                 // refresh the groups list
                 GetGroups();

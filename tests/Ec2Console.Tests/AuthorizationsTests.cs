@@ -49,9 +49,17 @@ namespace Torteno.JalveRen.Ec2Console.Tests
             Console.WaitUntil(() => dialog.IsDisposed);
             Assert.Equal(new[] { "default: ", "web: tcp 8080-8080 0.0.0.0/0" }, Rules());
 
-            // Cancel drops an unfinished new rule without checking it.
+            // A new rule equal to another row's is refused; Cancel drops it without checking it.
             dialog = Open();
             Console.Do(() => Find<Button>(dialog, "createNewButton").PerformClick());
+            Console.Do(() =>
+            {
+                Find<ComboBox>(dialog, "protocolDropdown").SelectedItem = "TCP";
+                Find<TextBox>(dialog, "startPortTextBox").Text = "8080";
+                Find<Button>(dialog, "addIPRangeButton").PerformClick();
+                Groups(dialog).SetItemChecked(1, true);
+            });
+            Assert.Equal("This rule is already in the list.", Ok(dialog));
             Console.Post(Find<Button>(dialog, "cancelButton").PerformClick);
             Console.WaitUntil(() => dialog.IsDisposed);
             Assert.Equal(new[] { "default: ", "web: tcp 8080-8080 0.0.0.0/0" }, Rules());

@@ -22,7 +22,7 @@ namespace Torteno.JalveRen.Ec2Console.Tests
     public abstract class ConsoleTest : IDisposable
     {
         public const string Certificate = "Ec2ConsoleTest";
-        private readonly Ec2StandIn.Server standIn;
+        protected readonly Ec2StandIn.Server standIn;
         private Ui ui;
 
         protected ConsoleTest()

@@ -20,6 +20,9 @@ namespace Torteno.JalveRen.Ec2Console.Tests
             Console.Refresh("groupsTab");
             Console.Refresh("imagesTab");
             Console.Select("ami-1a2b3c4d");
+            Assert.Equal("Please enter a valid instance count.", Start("two"));
+            Assert.Equal("minCount must be at least 1 and no more than maxCount.", Start("0"));
+            Assert.Empty(Ec2.DescribeInstances(new DescribeInstancesType()).reservationSet);
             Console.Do(() =>
             {
                 Console.Tool("instanceCountTextBox").Text = "2";
@@ -110,6 +113,14 @@ namespace Torteno.JalveRen.Ec2Console.Tests
 
             Console.Click(AccessVia("sshMenuOption"));
             Assert.Equal("Unable to find the key file for lost.", Console.Answer(DialogResult.OK));
+        }
+
+        /// <summary>Clicks Start with a count that is refused, and returns the message.</summary>
+        private string Start(string count)
+        {
+            Console.Do(() => Console.Tool("instanceCountTextBox").Text = count);
+            Console.Click(Console.Tool("startInstanceButton"));
+            return Console.Answer(DialogResult.OK);
         }
 
         /// <summary>Runs an instance of ami-1a2b3c4d and shows it on the Running Instances tab.</summary>

@@ -24,6 +24,14 @@ namespace Torteno.JalveRen.Ec2Console.Tests
             }));
             Assert.StartsWith("-----BEGIN RSA PRIVATE KEY-----\n", File.ReadAllText(Path.Combine(Folder, "deploy")));
             Assert.Equal("deploy", Ec2.DescribeKeyPairs(new DescribeKeyPairsType()).keySet.Single().keyName);
+
+            string key = File.ReadAllText(Path.Combine(Folder, "deploy"));
+            Console.Menu("fileToolStripMenuItem", "newToolStripMenuItem", "keypairToolStripMenuItem");
+            dialog = Console.Dialog<CreateKeypairForm>();
+            Console.Do(() => dialog.KeypairName = "deploy");
+            Console.Post(dialog.AcceptButton.PerformClick);
+            Assert.Equal("The key pair 'deploy' already exists.", Console.Answer(DialogResult.OK));
+            Assert.Equal(key, File.ReadAllText(Path.Combine(Folder, "deploy")));
         }
 
         [Fact]
@@ -42,6 +50,13 @@ namespace Torteno.JalveRen.Ec2Console.Tests
                 Console.Post(dialog.AcceptButton.PerformClick);
             }));
             Assert.Contains("Web servers", Console.Text(Console.Row("web")));
+
+            Console.Menu("fileToolStripMenuItem", "newToolStripMenuItem", "groupToolStripMenuItem");
+            dialog = Console.Dialog<CreateGroupForm>();
+            Console.Do(() => { dialog.GroupName = "web"; dialog.GroupDescription = "Again"; });
+            Console.Post(dialog.AcceptButton.PerformClick);
+            Assert.Equal("The security group 'web' already exists.", Console.Answer(DialogResult.OK));
+            Assert.Equal(new[] { "default", "web" }, Console.Refresh("groupsTab"));
         }
 
         [Fact]
@@ -60,8 +75,12 @@ namespace Torteno.JalveRen.Ec2Console.Tests
             Assert.Empty(Console.Refresh("keypairsTab", Delete));
             Assert.Empty(Directory.GetFiles(Folder));
 
+            string instance = Ec2.RunInstances(new RunInstancesType { imageId = "ami-1a2b3c4d", minCount = 1, maxCount = 1, groupSet = new[] { new GroupItemType { groupId = "web" } } }).instancesSet[0].instanceId;
             Console.Refresh("groupsTab");
             Console.Select("web");
+            Delete();
+            Assert.Equal("The security group 'web' is used by running instances.", Console.Answer(DialogResult.OK));
+            Ec2.TerminateInstances(new TerminateInstancesType { instancesSet = new[] { new TerminateInstancesItemType { instanceId = instance } } });
             Assert.Equal(new[] { "default" }, Console.Refresh("groupsTab", Delete));
             Assert.Equal("default", Ec2.DescribeSecurityGroups(new DescribeSecurityGroupsType()).securityGroupInfo.Single().groupName);
         }

@@ -63,6 +63,12 @@ namespace Torteno.JalveRen.Ec2Console.Tests
             Assert.Equal(new[] { "deploy" }, Console.Refresh("keypairsTab"));
             Assert.Contains(key.keyFingerprint, Console.Text(Console.Row("deploy")));
             Assert.Equal(new object[] { "deploy" }, Console.Do(() => ((ToolStripComboBox)Console.Tool("keypairDropdown")).Items.Cast<object>().ToArray()));
+
+            // A refresh that cannot reach EC2 says so, and the tab stops loading.
+            standIn.Stop();
+            Console.Click(Console.Tool("refreshButton"));
+            Assert.Contains("Connection refused", Console.Answer(DialogResult.OK));
+            Console.WaitUntil(() => !Console.Find<Label>("loadingLabel").Visible);
         }
 
         [Fact]
