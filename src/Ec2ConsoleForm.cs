@@ -861,18 +861,14 @@ namespace Torteno.JalveRen.Ec2Console {
 
             // The same count is sent as both the minimum and the maximum. When the box shows the
             // placeholder, the count defaults to 1.
-            int count;
+            int count = 1;
             if (instanceCountTextBox.Text != "Instance count" && !Int32.TryParse(instanceCountTextBox.Text, out count)) {
                 MessageBox.Show("Please enter a valid instance count.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
-            request.minCount =
-                (instanceCountTextBox.Text != "Instance count" ?
-                Convert.ToInt32(instanceCountTextBox.Text) : 1);
-            request.maxCount =
-                (instanceCountTextBox.Text != "Instance count" ?
-                Convert.ToInt32(instanceCountTextBox.Text) : 1);
+            request.minCount = count;
+            request.maxCount = count;
             try {
                 ec2Service.RunInstances(request);
             }
