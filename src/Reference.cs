@@ -127,6 +127,13 @@ namespace Torteno.JalveRen.Ec2Console {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("WseWsdl3", "3.0.5305.0")]
     public delegate void DeleteSecurityGroupCompletedEventHandler(object sender, DeleteSecurityGroupCompletedEventArgs e);
     
+    /// <summary>
+    /// Signature for handlers of the finished asynchronous call that authorizes ingress for a
+    /// security group.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("WseWsdl3", "3.0.5305.0")]
+    public delegate void AuthorizeSecurityGroupIngressCompletedEventHandler(object sender, AuthorizeSecurityGroupIngressCompletedEventArgs e);
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("WseWsdl3", "3.0.5305.0")]
     public delegate void RevokeSecurityGroupIngressCompletedEventHandler(object sender, RevokeSecurityGroupIngressCompletedEventArgs e);

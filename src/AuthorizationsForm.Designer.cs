@@ -438,10 +438,4 @@ namespace Torteno.JalveRen.Ec2Console
 
 		}
 	}
-
-	/// <summary>
-	/// Signature for handlers of the finished asynchronous call that authorizes ingress for a
-	/// security group.
-	/// </summary>
-	public delegate void AuthorizeSecurityGroupIngressCompletedEventHandler(object sender, AuthorizeSecurityGroupIngressCompletedEventArgs e);
 }
