@@ -228,7 +228,7 @@ namespace Torteno.JalveRen.Ec2Console
 				{
 					this.authorizations[previouslySelectedRow].ipRanges[i] = new IpRangeItemType();
 					this.authorizations[previouslySelectedRow].ipRanges[i].cidrIp = (string)this.ipRangesListBox.Items[i];
-					rangeDisplayText.Append((string)this.ipRangesListBox.Items[i]);
+					rangeDisplayText.Append(this.ipRangesListBox.Items[i]);
 
 					if (i < this.ipRangesListBox.Items.Count - 1)
 					{

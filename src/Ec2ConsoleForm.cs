@@ -450,13 +450,13 @@ namespace Torteno.JalveRen.Ec2Console {
             containerPanel.Padding = new Padding(0);
             containerPanel.BackColor = Color.White;
 
-            PictureBox keypairImage = new PictureBox();
-            keypairImage.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("Torteno.JalveRen.Ec2Console.Images.group.png"));
-            keypairImage.Width = 32;
-            keypairImage.Height = 32;
-            keypairImage.Click += new EventHandler(dataGridItem_Click);
+            PictureBox groupImage = new PictureBox();
+            groupImage.Image = Image.FromStream(Assembly.GetExecutingAssembly().GetManifestResourceStream("Torteno.JalveRen.Ec2Console.Images.group.png"));
+            groupImage.Width = 32;
+            groupImage.Height = 32;
+            groupImage.Click += new EventHandler(dataGridItem_Click);
 
-            containerPanel.Controls.Add(keypairImage);
+            containerPanel.Controls.Add(groupImage);
             containerPanel.Controls.Add(label);
             // The id after the prefix becomes the selection key used by the toolbar and the delete
             // action.
@@ -555,7 +555,7 @@ namespace Torteno.JalveRen.Ec2Console {
             while (!(container is FlowLayoutPanel) || !container.Name.StartsWith("containerPanel_")) {
                 container = container.Parent;
             }
-            ((FlowLayoutPanel)container).BackColor = Color.FromArgb(183, 196, 255);
+            container.BackColor = Color.FromArgb(183, 196, 255);
 
             // note that this item is the selected one
             tabSelectedItems[ec2Tabs.SelectedTab.Name] = container.Name.Substring(15);
@@ -591,13 +591,13 @@ namespace Torteno.JalveRen.Ec2Console {
 
             label.Controls.Add(linkLabel);
 
-            Label label2 = new Label();
-            label2.AutoSize = true;
-            label2.Text = "Owned by user ID " + image.imageOwnerId;
-            label2.Click += new EventHandler(this.dataGridItem_Click);
-            label2.Margin = new Padding(3, 2, 0, 0);
+            Label ownerLabel = new Label();
+            ownerLabel.AutoSize = true;
+            ownerLabel.Text = "Owned by user ID " + image.imageOwnerId;
+            ownerLabel.Click += new EventHandler(this.dataGridItem_Click);
+            ownerLabel.Margin = new Padding(3, 2, 0, 0);
 
-            label.Controls.Add(label2);
+            label.Controls.Add(ownerLabel);
 
             // make sure the table has an available row
             if (resultPanel.Controls.Count == 0) {
@@ -654,13 +654,13 @@ namespace Torteno.JalveRen.Ec2Console {
 
             label.Controls.Add(instanceIDLabel);
 
-            Label label2 = new Label();
-            label2.AutoSize = true;
-            label2.Text = "Using image ID " + instance.imageId;
-            label2.Click += new EventHandler(this.dataGridItem_Click);
-            label2.Margin = new Padding(2, 2, 0, 0);
+            Label imageLabel = new Label();
+            imageLabel.AutoSize = true;
+            imageLabel.Text = "Using image ID " + instance.imageId;
+            imageLabel.Click += new EventHandler(this.dataGridItem_Click);
+            imageLabel.Margin = new Padding(2, 2, 0, 0);
 
-            label.Controls.Add(label2);
+            label.Controls.Add(imageLabel);
 
             if (instance.instanceState.name == "running") {
                 LinkLabel linkLabel = new LinkLabel();
@@ -675,7 +675,7 @@ namespace Torteno.JalveRen.Ec2Console {
 
                 // Both times are local. For example, a launch 1 day, 3 hours and 4 minutes ago
                 // prints as "1 days, 03:04:00".
-                TimeSpan uptime = new TimeSpan(((DateTime)DateTime.Now).Ticks - ((DateTime)instance.launchTime.ToLocalTime()).Ticks);
+                TimeSpan uptime = new TimeSpan(DateTime.Now.Ticks - instance.launchTime.ToLocalTime().Ticks);
 
                 Label statusLabel = new Label();
                 statusLabel.AutoSize = true;
