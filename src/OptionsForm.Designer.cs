@@ -41,7 +41,7 @@ namespace Torteno.JalveRen.Ec2Console
             this.pathToSSHLabel = new System.Windows.Forms.Label();
             this.pathToSSHBrowseButton = new System.Windows.Forms.Button();
             this.pathToSFTPBrowseButton = new System.Windows.Forms.Button();
-            this.pathToSFTP = new System.Windows.Forms.Label();
+            this.pathToSFTPLabel = new System.Windows.Forms.Label();
             this.pathToSFTPTextBox = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
@@ -152,15 +152,15 @@ namespace Torteno.JalveRen.Ec2Console
             this.pathToSFTPBrowseButton.UseVisualStyleBackColor = true;
             this.pathToSFTPBrowseButton.Click += new System.EventHandler(this.pathToSFTPBrowseButton_Click);
             // 
-            // pathToSFTP
+            // pathToSFTPLabel
             // 
-            this.pathToSFTP.AutoSize = true;
-            this.pathToSFTP.Location = new System.Drawing.Point(44, 103);
-            this.pathToSFTP.Name = "pathToSFTP";
-            this.pathToSFTP.Size = new System.Drawing.Size(74, 13);
-            this.pathToSFTP.TabIndex = 11;
-            this.pathToSFTP.Text = "Path to SFTP:";
-            this.pathToSFTP.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.pathToSFTPLabel.AutoSize = true;
+            this.pathToSFTPLabel.Location = new System.Drawing.Point(44, 103);
+            this.pathToSFTPLabel.Name = "pathToSFTPLabel";
+            this.pathToSFTPLabel.Size = new System.Drawing.Size(74, 13);
+            this.pathToSFTPLabel.TabIndex = 11;
+            this.pathToSFTPLabel.Text = "Path to SFTP:";
+            this.pathToSFTPLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // pathToSFTPTextBox
             // 
@@ -177,7 +177,7 @@ namespace Torteno.JalveRen.Ec2Console
             this.CancelButton = this.cancelButton;
             this.ClientSize = new System.Drawing.Size(374, 183);
             this.Controls.Add(this.pathToSFTPBrowseButton);
-            this.Controls.Add(this.pathToSFTP);
+            this.Controls.Add(this.pathToSFTPLabel);
             this.Controls.Add(this.pathToSFTPTextBox);
             this.Controls.Add(this.pathToSSHBrowseButton);
             this.Controls.Add(this.pathToSSHLabel);
@@ -213,7 +213,7 @@ namespace Torteno.JalveRen.Ec2Console
         private System.Windows.Forms.Label pathToSSHLabel;
         private System.Windows.Forms.Button pathToSSHBrowseButton;
         private System.Windows.Forms.Button pathToSFTPBrowseButton;
-        private System.Windows.Forms.Label pathToSFTP;
+        private System.Windows.Forms.Label pathToSFTPLabel;
         private System.Windows.Forms.TextBox pathToSFTPTextBox;
     }
 }
